@@ -1,0 +1,8 @@
+using System.ComponentModel;
+namespace Syncfusion.Windows.Forms
+{
+	public interface IItemPropertiesSource
+	{
+		PropertyDescriptorCollection GetItemProperties();
+	}
+}
