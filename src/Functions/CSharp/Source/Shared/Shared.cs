@@ -7,7 +7,6 @@ namespace Syncfusion.Windows.Forms
 	using System.Resources;
 	using System.Runtime.Serialization.Formatters.Soap;
 	using System.ComponentModel.Design;
-	using Syncfusion.Collections;
 
     #region DesignTimeHelpers
 

@@ -1,0 +1,12 @@
+namespace Syncfusion.Documentation
+{
+	using System;
+
+	#region DocumentationExcludeAttribute
+
+	/// <summary>Leaves the marked type out of the documentation</summary>
+	public class DocumentationExcludeAttribute : Attribute
+	{
+	}
+	#endregion
+}
